@@ -33,7 +33,8 @@ namespace Renteza.Modes.DomainModel.Example
             values.Add(new EnumValue(2, "Reserve", "Unit held in reserve"));
 
             Console.WriteLine("Id 1: " + values[1].Name);
-            Console.WriteLine("Name Reserve: id " + values["Reserve"].Id + ", " + values["Reserve"].Description);
+            IModesEnumValue reserve = values["Reserve"];
+            Console.WriteLine("Name Reserve: id " + reserve.Id + ", " + reserve.Description);
 
             ReadOnlyModesCollection<IModesEnumValue> readOnly = new ReadOnlyModesCollection<IModesEnumValue>(values);
             Console.WriteLine("Read-only view holds " + readOnly.Count + " values, first " + readOnly.ElementAtIndex(0).Name);
