@@ -89,9 +89,12 @@ namespace Renteza.Modes.DomainModel
         /// <param name="item"></param>
         public void Add(T item)
         {
-            // Ids and names must both be unique and names not null; a duplicate throws in a
-            // dictionary after the item is already in the list, leaving the list and lookups out
-            // of step.
+            // Ids and names must both be unique and names not null; both lookups are checked
+            // before anything is added, so a refused item leaves the collection as it was.
+            if (_itemIds.ContainsKey(item.Id) || _itemNames.ContainsKey(item.Name))
+            {
+                throw new System.ArgumentException("An item with the same id or name is already in the collection.");
+            }
             _items.Add(item);
             _itemIds.Add(item.Id, item);
             _itemNames.Add(item.Name, item);
@@ -116,13 +119,11 @@ namespace Renteza.Modes.DomainModel
         /// <param name="items"></param>
         public void AddRange(IEnumerable<T> items)
         {
-            // The whole range reaches the list before any key is checked, so a duplicate part way
-            // leaves the list longer than the lookups; the input is also enumerated twice.
-            _items.AddRange(items);
+            // Each item goes through Add, so the input is enumerated once and a duplicate part way
+            // throws with the items before it in both the list and the lookups.
             foreach (T item in items)
             {
-                _itemIds.Add(item.Id, item);
-                _itemNames.Add(item.Name, item);
+                Add(item);
             }
         }
 
@@ -167,7 +168,7 @@ namespace Renteza.Modes.DomainModel
         #region IEnumerable<T> Members
 
         /// <summary>
-        /// Counts the list, which matches the lookups only while every add succeeded.
+        /// Counts the items in the list.
         /// </summary>
         public int Count
         {

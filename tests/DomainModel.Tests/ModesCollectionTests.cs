@@ -60,6 +60,22 @@ namespace Renteza.Modes.DomainModel.Tests
             Assert.Throws<KeyNotFoundException>(() => collection[99]);
             Assert.Throws<ArgumentException>(() => collection.Add(EnumValues.Create(10, "Other")));
             Assert.Throws<ArgumentException>(() => collection.Add(EnumValues.Create(11, "On")));
+            Assert.Equal(1, collection.Count);
+            Assert.False(collection.Contains(11));
+        }
+
+        [Fact]
+        public void AddRangeKeepsListAndLookupsInStep()
+        {
+            ModesCollection<IModesEnumValue> collection = new ModesCollection<IModesEnumValue>();
+
+            collection.AddRange(Enumerable.Range(1, 2).Select(id => EnumValues.Create(id, "Value" + id)));
+            Assert.Throws<ArgumentException>(() => collection.AddRange(new[] { _on, EnumValues.Create(1, "Other"), _off }));
+
+            Assert.Same(collection.ElementAtIndex(0), collection[1]);
+            Assert.Same(collection.ElementAtIndex(1), collection["Value2"]);
+            Assert.Equal(3, collection.Count);
+            Assert.Equal(new[] { 1, 2, 10 }, collection.Select(item => item.Id));
         }
 
         [Fact]
